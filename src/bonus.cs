@@ -586,9 +586,10 @@ public class bonus : MonoBehaviour{
 					// This sets noSoal to the zero-based index, not the question number, because
 					// soalLanjut treats its argument as the question just left and adds one. For
 					// example, if question 3 is still pending, i is 2, soalLanjut(2) sees
-					// soalLewat[2] == 0, noSoal becomes 3 and ieSoal3 runs.
+					// soalLewat[2] == 0, noSoal becomes 3 and ieSoal3 runs. Question 1 comes back
+					// after question 5, so for i 0 soalLanjut(5) sets noSoal to 1 and runs ieSoal1.
 					noSoal = i;
-					soalLanjut (i);
+					soalLanjut (i == 0 ? 5 : i);
 					break;
 				}
 			}

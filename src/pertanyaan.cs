@@ -1370,8 +1370,8 @@ public class pertanyaan : MonoBehaviour {
                 nilai = new int[] { 24, 17, 16, 11, 10, 10, 4, 2 };
             break;
             case 217:
-                this.soal = "Name something that siblings compete over parents affection";
-                jawaban = new string[] { "TOYS", "SPORTS", "SCHOOL GRADES", "TELEVISION", "USE OF CAR", "MONEY" };
+                this.soal = "Name something that siblings compete over";
+                jawaban = new string[] { "PARENTS AFFECTION", "TOYS", "SPORTS", "SCHOOL GRADES", "TELEVISION", "USE OF CAR", "MONEY" };
                 nilai = new int[] { 42, 19, 8, 7, 6, 4, 4 };
             break;
             case 218:
@@ -1590,9 +1590,9 @@ public class pertanyaan : MonoBehaviour {
         // leaves the last suggestions on screen.
         if (!string.IsNullOrEmpty(myText) && myText.Length > tempString.Length)
         {
-            // FindAll returns a new list of every candidate starting with the typed text, and
-            // StartsWith compares case-sensitively.
-            List<string> prediksi = words.FindAll(w => w.StartsWith(myText));
+            // FindAll returns a new list of every candidate starting with the typed text, compared
+            // regardless of case, since the text is upper-cased and the candidates are lower case.
+            List<string> prediksi = words.FindAll(w => w.StartsWith(myText, StringComparison.OrdinalIgnoreCase));
             if (prediksi.Count > 0)
             {
                 // One to three matches fill the suggestion slots in list order. More than three
