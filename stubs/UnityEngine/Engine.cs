@@ -50,8 +50,15 @@ namespace UnityEngine
             sceneLoader(name);
         }
 
+        // A scene asked for by Application.LoadLevel, during the last frame or since, loads first.
         public static void Frame(float deltaTime)
         {
+            if (pendingScene != null)
+            {
+                string scene = pendingScene;
+                pendingScene = null;
+                LoadScene(scene);
+            }
             SynchronizationContext.SetSynchronizationContext(context);
             frameCount++;
             time += deltaTime;
@@ -94,12 +101,6 @@ namespace UnityEngine
             }
             destroyQueue.Clear();
             keyDown = KeyCode.None;
-            if (pendingScene != null)
-            {
-                string scene = pendingScene;
-                pendingScene = null;
-                LoadScene(scene);
-            }
         }
 
         public static void Report(Exception exception)
