@@ -168,7 +168,10 @@ public class RoundTests
         Assert.Equal(next, Engine.sceneName);
         Assert.Empty(Engine.exceptions);
         if (next == "bonus")
+        {
             Assert.Equal(0, PlayerPrefs.GetInt("skorPrefs"));
+            Assert.NotEmpty(Play.Text("textSoalPilihan1"));
+        }
         if (next == "babak1indonesia")
         {
             Assert.Equal(1, PlayerPrefs.GetInt("ulangStatusPrefs"));
