@@ -29,6 +29,7 @@ public class Host
         Engine.openedUrls.Clear();
         Engine.exceptions.Clear();
         urlsSeen = 0;
+        scene = null;
         Engine.LoadScene(sceneName);
         Run(FrameTime);
         Print();
@@ -63,7 +64,8 @@ public class Host
                 Print();
                 return !Engine.quitRequested;
             case "show":
-                seen.Clear();
+                foreach (object text in seen.Keys.Where(k => k is Text || k is TextMesh || k is InputField).ToList())
+                    seen.Remove(text);
                 break;
             case "quit":
                 return false;

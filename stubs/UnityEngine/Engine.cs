@@ -14,7 +14,7 @@ namespace UnityEngine
     {
         // The loaded scene's objects, in the order they were made.
         public static readonly List<GameObject> objects = new List<GameObject>();
-        public static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
+        internal static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
         public static readonly List<string> labels = new List<string>();
         public static readonly List<string> openedUrls = new List<string>();
         public static readonly List<Exception> exceptions = new List<Exception>();
@@ -22,7 +22,7 @@ namespace UnityEngine
         public static string sceneName;
         public static bool quitRequested;
         public static KeyCode keyDown;
-        public static double time;
+        internal static double time;
 
         internal static readonly List<Object> destroyQueue = new List<Object>();
         internal static string pendingScene;
