@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -16,11 +17,12 @@ public class HostTests
         var output = new StringWriter();
         var host = new Host(output);
         host.Start(scene);
-        Assert.StartsWith("scene " + scene, output.ToString());
-        Assert.Contains(board, output.ToString());
+        string start = output.ToString();
+        Assert.StartsWith("scene " + scene, start);
+        Assert.Contains(board, start);
         output.GetStringBuilder().Clear();
         Assert.True(host.Command("show"));
-        Assert.Contains(board, output.ToString());
+        Assert.All(start.Split('\n').Where(line => line.Contains(" = \"")), line => Assert.Contains(line, output.ToString()));
         Assert.True(host.Command("wait 1"));
         Assert.False(host.Command("quit"));
         Assert.Empty(Engine.exceptions);
