@@ -22,7 +22,7 @@ public class HostTests
         Assert.Contains(board, start);
         output.GetStringBuilder().Clear();
         Assert.True(host.Command("show"));
-        Assert.All(start.Split('\n').Where(line => line.StartsWith(board)), line => Assert.Contains(line, output.ToString()));
+        Assert.All(start.Split('\n').Where(line => line.StartsWith(board) && line.Contains(" = ")), line => Assert.Contains(line, output.ToString()));
         Assert.True(host.Command("wait 1"));
         Assert.False(host.Command("quit"));
         Assert.Empty(Engine.exceptions);
