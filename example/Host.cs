@@ -38,8 +38,9 @@ public class Host
     // Carries out one command and prints what changed. False once the game has quit.
     public bool Command(string line)
     {
-        string[] words = line.Trim().Split(' ', 4);
-        string rest = line.Trim().Length > words[0].Length ? line.Trim().Substring(words[0].Length + 1) : string.Empty;
+        line = line.Trim();
+        string[] words = line.Split(' ', 4);
+        string rest = line.Length > words[0].Length ? line.Substring(words[0].Length + 1) : string.Empty;
         switch (words[0])
         {
             case "type":

@@ -7,8 +7,6 @@ using UnityEngine.UI;
 
 public static class Scenes
 {
-    static readonly string[] labelKeluar = { "txtJdlKeluar", "txtDescKeluar", "txtBtnYesKeluar", "txtBtnYesRate" };
-
     public static void Load(string name)
     {
         switch (name)
@@ -39,7 +37,7 @@ public static class Scenes
         soal.idBabak = idBabak;
         soal.kesempatanSalah = 3;
         soal.kesempatanBenar = kesempatanBenar;
-        Label("hintTittle", "PETUNJUK JAWABAN");
+        Shared();
         Label("txtJdlPetunjuk", "SKOR BABAK");
         for (int i = 1; i <= 3; i++)
         {
@@ -47,10 +45,6 @@ public static class Scenes
             Label("lblBabak" + i, "1 Pertanyaan\n" + (8 - i) + " Jawaban");
         }
         Label("lblBabakBonus", "Poin Minimal : 200");
-        foreach (string name in labelKeluar)
-            Label(name, name);
-        Obj("pnlKeluar", typeof(Animator));
-        Obj("audience_GO", typeof(Animator), typeof(AudioSource));
         Obj("Soal", typeof(AudioSource));
         Obj("inputGameobject", typeof(InputField));
         Obj("imageJawabSalah", typeof(Image));
@@ -62,10 +56,6 @@ public static class Scenes
         Fill(soal);
         AutoComplete panel = HintPanel<AutoComplete>("Prehab");
         soal.inputGameobject.GetComponent<InputField>().onValueChanged.AddListener(panel.showHint);
-
-        var lanjut = new GameObject("babaklanjut").AddComponent<babaklanjut>();
-        Obj("TutupSoal", typeof(Animator));
-        Fill(lanjut);
         Fill(new GameObject("animControl").AddComponent<animControl>());
         Obj("surveyMembuktikan", typeof(AudioSource));
         Fill(new GameObject("SurveySound").AddComponent<SurveySound>());
@@ -78,7 +68,7 @@ public static class Scenes
         var soal = gameSoal.AddComponent<pertanyaan>();
         soal.enabled = false;
         soal.idBabakBonus = 4;
-        Label("hintTittle", "PETUNJUK JAWABAN");
+        Shared();
         foreach (string name in new[] { "txtJdlHslBonus", "txtJdlTopSurvey", "txtBtnCek" })
             Label(name, name);
         for (int i = 1; i <= 5; i++)
@@ -88,15 +78,13 @@ public static class Scenes
             Obj("jawaban" + i + "GO", typeof(Image));
             Obj("tutupJawaban" + i, typeof(Image));
         }
-        foreach (string name in labelKeluar)
-            Label(name, name);
         Obj("petunjukHost", typeof(Animator), typeof(Text)).AddComponent<typetextBonus>().strHabisWaktu = "WAKTU HABIS, \n Mari kita lihat jawaban yang benar";
         timerBonus timer = Obj("GOTimerBonus", typeof(Animator), typeof(AudioSource), typeof(Text)).AddComponent<timerBonus>();
         timer.timerIsActiveBonus = true;
         timer.waktuBonus = 60;
-        foreach (string name in new[] { "PertanyaanGO", "inputjawabBonus", "PetunjukHasilSurvey", "pnlKeluar" })
+        foreach (string name in new[] { "PertanyaanGO", "inputjawabBonus", "PetunjukHasilSurvey" })
             Obj(name, typeof(Animator));
-        foreach (string name in new[] { "SoalBonus", "PetunjukHasilAkhir", "audience_GO" })
+        foreach (string name in new[] { "SoalBonus", "PetunjukHasilAkhir" })
             Obj(name, typeof(Animator), typeof(AudioSource));
         main.inputGameobject = GameObject.Find("inputjawabBonus");
         main.inputGameobject.AddComponent<InputField>();
@@ -106,14 +94,22 @@ public static class Scenes
         Fill(main);
         BonusAuto panel = HintPanel<BonusAuto>("PrehabBonus");
         main.inputGameobject.GetComponent<InputField>().onValueChanged.AddListener(panel.showHintBonus);
-
-        var lanjut = new GameObject("babaklanjut").AddComponent<babaklanjut>();
-        Obj("TutupSoal", typeof(Animator));
-        Fill(lanjut);
         foreach (GameObject hidden in new[] { simpan.panelSimpanSkor, simpan.panelSimpanSkorJuara, simpan.panelSkorgGagalSimpan, simpan.panelSkor,
             simpan.panelKoreksiNama, main.petunjukJawabanSalah1_GO, main.petunjukJawabanSalah2_GO, main.petunjukJawabanSalah3_GO,
             main.petunjukJawabanSalah4_GO, main.petunjukJawabanSalah5_GO })
             hidden.SetActive(false);
+    }
+
+    // What the rounds and the bonus round share: the hint title, the exit panel, the audience and babaklanjut.
+    static void Shared()
+    {
+        Label("hintTittle", "PETUNJUK JAWABAN");
+        foreach (string name in new[] { "txtJdlKeluar", "txtDescKeluar", "txtBtnYesKeluar", "txtBtnYesRate" })
+            Label(name, name);
+        Obj("pnlKeluar", typeof(Animator));
+        Obj("audience_GO", typeof(Animator), typeof(AudioSource));
+        Obj("TutupSoal", typeof(Animator));
+        Fill(new GameObject("babaklanjut").AddComponent<babaklanjut>());
     }
 
     static void Menu()
