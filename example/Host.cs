@@ -35,8 +35,21 @@ public class Host
         Print();
     }
 
-    // Carries out one command and prints what changed. False once the game has quit.
+    // Carries out one command and prints what changed, or a line when it fails. False once the game has quit.
     public bool Command(string line)
+    {
+        try
+        {
+            return CarryOut(line);
+        }
+        catch (Exception)
+        {
+            output.WriteLine("failed: " + line.Trim());
+            return true;
+        }
+    }
+
+    bool CarryOut(string line)
     {
         line = line.Trim();
         string[] words = line.Split(' ', 4);
@@ -64,6 +77,11 @@ public class Host
                 Run(float.Parse(rest, System.Globalization.CultureInfo.InvariantCulture));
                 Print();
                 return !Engine.quitRequested;
+            case "scene":
+                if (!Scenes.all.ContainsKey(rest))
+                    throw new ArgumentException("no scene " + rest);
+                Start(rest);
+                return true;
             case "show":
                 foreach (object text in seen.Keys.Where(k => k is Text || k is TextMesh || k is InputField).ToList())
                     seen.Remove(text);
@@ -71,7 +89,7 @@ public class Host
             case "quit":
                 return false;
             default:
-                output.WriteLine("commands: type TEXT, click COMPONENT METHOD [ARG], hint N, key escape, wait SECONDS, show, quit");
+                output.WriteLine("commands: type TEXT, click COMPONENT METHOD [ARG], hint N, key escape, wait SECONDS, scene NAME, show, quit");
                 return true;
         }
         Run(FrameTime);

@@ -3,9 +3,9 @@
 using System;
 using UnityEngine;
 
-if (args.Length == 0)
+if (args.Length == 0 || !Scenes.all.ContainsKey(args[0]))
 {
-    Console.WriteLine("usage: SCENE [KEY=VALUE ...] (scenes: babak1indonesia, babak2indonesia, babak3indonesia, bonus, menu)");
+    Console.WriteLine("usage: SCENE [KEY=VALUE ...] (scenes: " + string.Join(", ", Scenes.all.Keys) + ")");
     return;
 }
 foreach (string pair in args[1..])

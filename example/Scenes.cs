@@ -1,34 +1,26 @@
 // The scenes of the game, made in code as the engine would load them from the scene files: every
 // object a script finds by name or reads from a public field, with the components it asks of it.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
 public static class Scenes
 {
+    // Each scene by name, as the build lists them.
+    public static readonly Dictionary<string, Action> all = new Dictionary<string, Action>
+    {
+        { "babak1indonesia", () => Babak(1, 7) },
+        { "babak2indonesia", () => Babak(2, 6) },
+        { "babak3indonesia", () => Babak(3, 5) },
+        { "bonus", Bonus },
+        { "menu", Menu },
+    };
+
     public static void Load(string name)
     {
-        switch (name)
-        {
-            case "babak1indonesia":
-                Babak(1, 7);
-                break;
-            case "babak2indonesia":
-                Babak(2, 6);
-                break;
-            case "babak3indonesia":
-                Babak(3, 5);
-                break;
-            case "bonus":
-                Bonus();
-                break;
-            case "menu":
-                Menu();
-                break;
-            default:
-                throw new ArgumentException("no scene " + name);
-        }
+        all[name]();
     }
 
     static void Babak(int idBabak, int kesempatanBenar)
@@ -78,10 +70,15 @@ public static class Scenes
             Obj("jawaban" + i + "GO", typeof(Image));
             Obj("tutupJawaban" + i, typeof(Image));
         }
-        Obj("petunjukHost", typeof(Animator), typeof(Text)).AddComponent<typetextBonus>().strHabisWaktu = "WAKTU HABIS, \n Mari kita lihat jawaban yang benar";
+        // The clips behind timer_bonus_in and bonusBukaJawab_in_tr start the timer and the host's line.
+        GameObject host = Obj("petunjukHost", typeof(Animator), typeof(Text));
+        typetextBonus line = host.AddComponent<typetextBonus>();
+        line.strHabisWaktu = "WAKTU HABIS, \n Mari kita lihat jawaban yang benar";
+        line.enabled = false;
+        host.GetComponent<Animator>().clips["bonusBukaJawab_in_tr"] = () => line.enabled = true;
         timerBonus timer = Obj("GOTimerBonus", typeof(Animator), typeof(AudioSource), typeof(Text)).AddComponent<timerBonus>();
-        timer.timerIsActiveBonus = true;
         timer.waktuBonus = 60;
+        timer.GetComponent<Animator>().clips["timer_bonus_in"] = () => timer.timerIsActiveBonus = true;
         foreach (string name in new[] { "PertanyaanGO", "inputjawabBonus", "PetunjukHasilSurvey" })
             Obj(name, typeof(Animator));
         foreach (string name in new[] { "SoalBonus", "PetunjukHasilAkhir" })

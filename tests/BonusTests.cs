@@ -51,8 +51,12 @@ public class BonusTests
     public void MulaiBringsInTheTimerAndInputAndQuestionOneTwoSecondsLater()
     {
         Host host = Play.Start("bonus");
+        host.Do("wait 5");
+        Assert.Equal(60, Play.Script<timerBonus>().waktuBonus);
+        Assert.Null(Play.Text("petunjukHost"));
         host.Do("click bonus mulai");
         Assert.Contains("timer_bonus_in", Play.Triggers("GOTimerBonus"));
+        Assert.True(Play.Script<timerBonus>().timerIsActiveBonus);
         Assert.Contains("TrigerInputJawab", Play.Triggers("inputjawabBonus"));
         host.Do("wait 1.8");
         Assert.DoesNotContain("tanya_1_in", Play.Triggers("PertanyaanGO"));
@@ -145,7 +149,7 @@ public class BonusTests
     public void WhenTimeRunsOutAnsweringEndsAndTheHostKeepsItsTimeUpLine()
     {
         Host host = Play.Start("bonus");
-        host.Do("click bonus mulai", "wait 59.5");
+        host.Do("wait 5", "click bonus mulai", "wait 59.5");
         Assert.True(Play.Script<timerBonus>().timerIsActiveBonus);
         Assert.DoesNotContain("TrigerkeluarJawab", Play.Triggers("inputjawabBonus"));
         host.Do("wait 1");
@@ -153,6 +157,7 @@ public class BonusTests
         Assert.Equal("0", Play.Text("GOTimerBonus"));
         Assert.Equal("TrigerkeluarJawab", Play.Triggers("inputjawabBonus").Last());
         Assert.Contains("bonusBukaJawab_in_tr", Play.Triggers("petunjukHost"));
+        host.Do("wait 6");
         Assert.Equal("WAKTU HABIS, \n Mari kita lihat jawaban yang benar", Play.Text("petunjukHost"));
     }
 

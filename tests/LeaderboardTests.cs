@@ -33,7 +33,7 @@ public class LeaderboardTests
         Assert.Equal("Ani Rahma", Play.Text("nama"));
         Assert.Equal("250", Play.Text("txtSkorSukses"));
         Assert.True(Play.Obj("panelSkor").activeSelf);
-        host.Start("menu");
+        host.Do("scene menu");
         Assert.Equal("1\n", Play.Text("txtRank"));
         Assert.Equal("Ani Rahma\n", Play.Text("txtNama"));
         Assert.Equal("250\n", Play.Text("txtSkor"));

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine, not Unity itself: values, media and rendering components that only
 // hold and record what the game's scripts set.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -121,10 +122,14 @@ namespace UnityEngine
     {
         // Each trigger set, in order.
         public readonly List<string> triggers = new List<string>();
+        // What the scene's clip behind a trigger switches on; no clip is played.
+        public readonly Dictionary<string, Action> clips = new Dictionary<string, Action>();
 
         public void SetTrigger(string name)
         {
             triggers.Add(name);
+            if (clips.TryGetValue(name, out Action clip))
+                clip();
         }
     }
 
