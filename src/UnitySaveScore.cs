@@ -140,11 +140,12 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 			StartCoroutine(WaitPanelKoreksiNamaClose());
 						} else {
 		
+						// This tells OnSuccess that the next reply belongs to a save. It is set
+						// before the call, as the reply may come at once.
+						saveButton = true;
 						scoreBoardService.SaveUserScore (cons.gameName, userName, score, this);
 		
 						statusNama = 0;
-						// This tells OnSuccess that the next reply belongs to a save.
-						saveButton = true;
 						}
 		
 		
@@ -168,10 +169,10 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 			StartCoroutine(WaitPanelKoreksiNamaClose());
 		} else {
 			
+			saveButton = true;
 			scoreBoardService.SaveUserScore (cons.gameName, userName, score, this);
 			
 			statusNama = 0;
-			saveButton = true;
 		}
 		
 		
@@ -262,6 +263,8 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 				
 				errorLable = "Exception Occurred :" + (App42Exception)e;
 			}
+			// A failed save opens the failure panel, as an offline reply does.
+			panelSkorgGagalSimpan.SetActive(true);
 			Debug.Log ("Message : " + e);
 		}
 	

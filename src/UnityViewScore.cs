@@ -51,11 +51,11 @@ public class UnityViewScore : MonoBehaviour,App42CallBack
 		
 		scoreBoardService = App42API.BuildScoreBoardService();
 		
+		// OnSuccess reads this flag to treat the reply as the leaderboard, and it clears the flag
+		// after one reply. It is set before the call, as the reply may come at once.
+		leaderBoardButton = true;
 		//Calling GetTopNRankers of ScoreBoardService
 		scoreBoardService.GetTopNRankers(cons.gameName,20,this);
-		// OnSuccess reads this flag to treat the reply as the leaderboard, and it clears the flag
-		// after one reply.
-		leaderBoardButton = true;
 		}
 
 		

@@ -334,6 +334,8 @@ public class bonus : MonoBehaviour{
 		strJawaban3 = string.Empty;
 		strJawaban4 = string.Empty;
 		strJawaban5 = string.Empty;
+		// The same holds for the text that submitJawaban commits before anything is typed.
+		strJawabSementara = string.Empty;
 
 		skorPilihan1 = new int[5];
 		skorPilihan2 = new int[5];
@@ -1334,7 +1336,7 @@ public class bonus : MonoBehaviour{
 				break;
 			case 33:
 				this.soal = "Name something that has wooden legs";
-				jawaban = new string[]{"CHAIR ", "TABLE", "PINOCCHIO", "ROCKING HORSE", "CAPTAIN HOOK"};
+				jawaban = new string[]{"CHAIR", "TABLE", "PINOCCHIO", "ROCKING HORSE", "CAPTAIN HOOK"};
  				nilai = new int[]{40, 36, 12, 8, 3};
 				break;
 			case 34:
@@ -1394,7 +1396,7 @@ public class bonus : MonoBehaviour{
 				break;
 			case 45:
 				this.soal = "Name an occupation that someone with a fear of heights should never consider";
-				jawaban = new string[]{"WINDOW WASHER,", "HIGH RISE CONSTRUCTION WORKER","PILOT", "ROOFER", "SKYDIVER"};
+				jawaban = new string[]{"WINDOW WASHER", "HIGH RISE CONSTRUCTION WORKER","PILOT", "ROOFER", "SKYDIVER"};
  				nilai = new int[]{31, 20, 14, 11, 11};
 				break;
 			case 46:
@@ -1564,7 +1566,7 @@ public class bonus : MonoBehaviour{
 				break;
 			case 109:
 				this.soal = "Name a kind of place where men sit around and discuss sports.";
-				jawaban = new string[]{"BAR", "HOME","SPORTS EVENT", "BARBER SHOP", "WORK<", "LOCKER ROOM"};
+				jawaban = new string[]{"BAR", "HOME","SPORTS EVENT", "BARBER SHOP", "WORK", "LOCKER ROOM"};
  				nilai = new int[]{66, 11, 9, 5, 4, 3};
 				break;
 			case 110:
@@ -1859,12 +1861,12 @@ public class bonus : MonoBehaviour{
 				break;
 			case 212:
 				this.soal = "Name something you have that a neighbor might try to borrow";
-				jawaban = new string[]{"SUGAR, LAWN MOWER", "LADDER","SHOVEL", "TOOLS", "HAMMER", "PHONE", "SNOW BLOWER"};
+				jawaban = new string[]{"SUGAR", "LAWN MOWER", "LADDER","SHOVEL", "TOOLS", "HAMMER", "PHONE", "SNOW BLOWER"};
  				nilai = new int[]{26, 18, 13, 10, 8, 7, 5,3};
 				break;
 			case 213:
 				this.soal = "Name your favorite activity for burning calories";
-				jawaban = new string[]{"WALKING", "RUNNING ","SWIMMING", "BIKE RIDING", "AEROBICS", "BASKETBALL", "TENNIS","CARDIO","DANCING"};
+				jawaban = new string[]{"WALKING", "RUNNING","SWIMMING", "BIKE RIDING", "AEROBICS", "BASKETBALL", "TENNIS","CARDIO","DANCING"};
  				nilai = new int[]{24, 20, 16, 9, 7, 6, 5,3,2};
 				break;
 			case 214:
@@ -1883,8 +1885,8 @@ public class bonus : MonoBehaviour{
  				nilai = new int[]{24, 17, 16, 11, 10, 10, 4,2};
 				break;
 			case 217:
-				this.soal = "Name something that siblings compete over parents affection";
-				jawaban = new string[]{"TOYS", "SPORTS","SCHOOL GRADES", "TELEVISION", "USE OF CAR", "MONEY"};
+				this.soal = "Name something that siblings compete over";
+				jawaban = new string[]{"PARENTS AFFECTION", "TOYS", "SPORTS","SCHOOL GRADES", "TELEVISION", "USE OF CAR", "MONEY"};
  				nilai = new int[]{42, 19, 8, 7, 6, 4, 4};
 				break;
 			case 218:
@@ -2024,7 +2026,7 @@ public class bonus : MonoBehaviour{
 				break;
 			case 245:
 				this.soal = "Name something people feel before they purchase it";
-				jawaban = new string[]{"MATERIAL", "FRUIT","BREAD", "CLOTHING", "VEGETABLES", "TOILET PAPER", "PILLOWS CAR","TOWELS"};
+				jawaban = new string[]{"MATERIAL", "FRUIT","BREAD", "CLOTHING", "VEGETABLES", "TOILET PAPER", "PILLOWS", "CAR","TOWELS"};
  				nilai = new int[]{30, 28, 10, 6, 4, 3, 3,3,2};
 				break;
 			case 246:
@@ -2054,7 +2056,7 @@ public class bonus : MonoBehaviour{
 				break;
 			case 251:
 				this.soal = "Name an occupation that ends with the word -man-";
-				jawaban = new string[]{"POSTMAN,", "MAILMAN","POLICEMAN", "REPAIRMAN", "FIREMAN", "GARBAGE MAN", "SALESMAN","FOREMAN","MILKMAN"};
+				jawaban = new string[]{"POSTMAN", "MAILMAN","POLICEMAN", "REPAIRMAN", "FIREMAN", "GARBAGE MAN", "SALESMAN","FOREMAN","MILKMAN"};
  				nilai = new int[]{25, 19, 17, 14, 12, 5, 4,4,3};
 				break;
 			case 252:

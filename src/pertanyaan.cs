@@ -820,7 +820,7 @@ public class pertanyaan : MonoBehaviour {
             break;
             case 33:
                 this.soal = "Name something that has wooden legs";
-                jawaban = new string[] { "CHAIR ", "TABLE", "PINOCCHIO", "ROCKING HORSE", "CAPTAIN HOOK" };
+                jawaban = new string[] { "CHAIR", "TABLE", "PINOCCHIO", "ROCKING HORSE", "CAPTAIN HOOK" };
                 nilai = new int[] { 40, 36, 12, 8, 3 };
             break;
             case 34:
@@ -880,7 +880,7 @@ public class pertanyaan : MonoBehaviour {
             break;
             case 45:
                 this.soal = "Name an occupation that someone with a fear of heights should never consider";
-                jawaban = new string[] { "WINDOW WASHER,", "HIGH RISE CONSTRUCTION WORKER", "PILOT", "ROOFER", "SKYDIVER" };
+                jawaban = new string[] { "WINDOW WASHER", "HIGH RISE CONSTRUCTION WORKER", "PILOT", "ROOFER", "SKYDIVER" };
                 nilai = new int[] { 31, 20, 14, 11, 11 };
             break;
             case 46:
@@ -1050,7 +1050,7 @@ public class pertanyaan : MonoBehaviour {
             break;
             case 109:
                 this.soal = "Name a kind of place where men sit around and discuss sports.";
-                jawaban = new string[] { "BAR", "HOME", "SPORTS EVENT", "BARBER SHOP", "WORK<", "LOCKER ROOM" };
+                jawaban = new string[] { "BAR", "HOME", "SPORTS EVENT", "BARBER SHOP", "WORK", "LOCKER ROOM" };
                 nilai = new int[] { 66, 11, 9, 5, 4, 3 };
             break;
             case 110:
@@ -1346,12 +1346,12 @@ public class pertanyaan : MonoBehaviour {
             break;
             case 212:
                 this.soal = "Name something you have that a neighbor might try to borrow";
-                jawaban = new string[] { "SUGAR, LAWN MOWER", "LADDER", "SHOVEL", "TOOLS", "HAMMER", "PHONE", "SNOW BLOWER" };
+                jawaban = new string[] { "SUGAR", "LAWN MOWER", "LADDER", "SHOVEL", "TOOLS", "HAMMER", "PHONE", "SNOW BLOWER" };
                 nilai = new int[] { 26, 18, 13, 10, 8, 7, 5, 3 };
             break;
             case 213:
                 this.soal = "Name your favorite activity for burning calories";
-                jawaban = new string[] { "WALKING", "RUNNING ", "SWIMMING", "BIKE RIDING", "AEROBICS", "BASKETBALL", "TENNIS", "CARDIO", "DANCING" };
+                jawaban = new string[] { "WALKING", "RUNNING", "SWIMMING", "BIKE RIDING", "AEROBICS", "BASKETBALL", "TENNIS", "CARDIO", "DANCING" };
                 nilai = new int[] { 24, 20, 16, 9, 7, 6, 5, 3, 2 };
             break;
             case 214:
@@ -1511,7 +1511,7 @@ public class pertanyaan : MonoBehaviour {
             break;
             case 245:
                 this.soal = "Name something people feel before they purchase it";
-                jawaban = new string[] { "MATERIAL", "FRUIT", "BREAD", "CLOTHING", "VEGETABLES", "TOILET PAPER", "PILLOWS CAR", "TOWELS" };
+                jawaban = new string[] { "MATERIAL", "FRUIT", "BREAD", "CLOTHING", "VEGETABLES", "TOILET PAPER", "PILLOWS", "CAR", "TOWELS" };
                 nilai = new int[] { 30, 28, 10, 6, 4, 3, 3, 3, 2 };
             break;
             case 246:
@@ -1541,7 +1541,7 @@ public class pertanyaan : MonoBehaviour {
             break;
             case 251:
                 this.soal = "Name an occupation that ends with the word -man-";
-                jawaban = new string[] { "POSTMAN,", "MAILMAN", "POLICEMAN", "REPAIRMAN", "FIREMAN", "GARBAGE MAN", "SALESMAN", "FOREMAN", "MILKMAN" };
+                jawaban = new string[] { "POSTMAN", "MAILMAN", "POLICEMAN", "REPAIRMAN", "FIREMAN", "GARBAGE MAN", "SALESMAN", "FOREMAN", "MILKMAN" };
                 nilai = new int[] { 25, 19, 17, 14, 12, 5, 4, 4, 3 };
             break;
             case 252:
@@ -1676,8 +1676,9 @@ public class pertanyaan : MonoBehaviour {
 
         // The match is exact on the whole upper-cased string, with no trimming. Spaces and
         // punctuation inside a board entry count as part of it, and pos is the board slot of the
-        // first equal entry.
-        int pos = Array.IndexOf(jawaban, cekJawaban.ToUpper());
+        // first equal entry. Only the slots on the board count: seven in round 1, six in round 2
+        // and five in round 3, so an answer listed below them is a miss.
+        int pos = Array.IndexOf(jawaban, cekJawaban.ToUpper(), 0, 8 - idBabak);
         // sudahdijawab keeps each matched answer in its board slot. Empty slots hold null, so a
         // non-null guess never matches them, and -1 means the answer has not been scored yet.
         int sudahAda = Array.IndexOf(sudahdijawab, cekJawaban.ToUpper());

@@ -48,6 +48,17 @@ public class BonusTests
     }
 
     [Fact]
+    public void Question217ListsItsTopAnswerWithItsPoints()
+    {
+        int seed = 0;
+        do
+            Play.Start("bonus", ++seed);
+        while ((int)Play.Field(Play.Script<bonus>(), "idSoalPilihan4") != 217);
+        Assert.Equal("PARENTS AFFECTION", Top(4));
+        Assert.Equal("42\n19", Play.Text("skor4PnlAkhir"));
+    }
+
+    [Fact]
     public void MulaiBringsInTheTimerAndInputAndQuestionOneTwoSecondsLater()
     {
         Host host = Play.Start("bonus");

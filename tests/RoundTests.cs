@@ -33,14 +33,21 @@ public class RoundTests
         Assert.Empty(Engine.exceptions);
     }
 
-    [Fact]
-    public void Question217HasAnAnswerForEachOfItsSevenPoints()
+    // Starts the round on a seed that draws the given question.
+    static Host Drawn(int babak, int soal)
     {
+        int[] first = { 201, 101, 1 }, end = { 256, 150, 7 };
         int seed = 0;
         do
             UnityEngine.Random.InitState(++seed);
-        while (UnityEngine.Random.Range(201, 256) != 217);
-        Play.Start("babak1indonesia", seed);
+        while (UnityEngine.Random.Range(first[babak - 1], end[babak - 1]) != soal);
+        return Play.Start("babak" + babak + "indonesia", seed);
+    }
+
+    [Fact]
+    public void Question217HasAnAnswerForEachOfItsSevenPoints()
+    {
+        Drawn(1, 217);
         Assert.Equal("NAME SOMETHING THAT SIBLINGS COMPETE OVER", Play.Text("txtSoal"));
         Assert.Equal(new[] { "PARENTS AFFECTION", "TOYS", "SPORTS", "SCHOOL GRADES", "TELEVISION", "USE OF CAR", "MONEY" }, Board(7));
         Assert.Equal("4", Play.Text("txtNilai7"));
@@ -106,6 +113,33 @@ public class RoundTests
         Assert.DoesNotContain("TrigerInputJawab", Play.Triggers("inputFolderGameobject"));
         host.Do("wait 3");
         Assert.Contains("TrigerInputJawab", Play.Triggers("inputFolderGameobject"));
+    }
+
+    [Theory]
+    [InlineData(1, 251, "postman", 1)]
+    [InlineData(1, 213, "running", 2)]
+    [InlineData(2, 109, "work", 5)]
+    [InlineData(1, 212, "lawn mower", 2)]
+    [InlineData(1, 245, "pillows", 7)]
+    public void EachSurveyAnswerTypedPlainlyUncoversItsOwnSlot(int babak, int soal, string guess, int slot)
+    {
+        Host host = Drawn(babak, soal);
+        Check(host, guess);
+        Assert.Equal(guess.ToUpper(), Play.Text("txtJawaban" + slot));
+        Assert.False(Play.Obj("tutupJawaban" + slot).activeSelf);
+        Assert.Equal(Play.Text("txtNilai" + slot), Play.Text("txtSkor"));
+    }
+
+    [Theory]
+    [InlineData(1, 213, "cardio")]
+    [InlineData(2, 121, "plastic")]
+    public void AnAnswerBelowTheBoardIsAMiss(int babak, int soal, string guess)
+    {
+        Host host = Drawn(babak, soal);
+        Check(host, guess);
+        Assert.False(Play.Obj("nyawa3").activeSelf);
+        Assert.Equal(8 - babak, Play.Script<pertanyaan>().kesempatanBenar);
+        Assert.Empty(Engine.exceptions);
     }
 
     [Fact]
