@@ -50,10 +50,7 @@ public class BonusTests
     [Fact]
     public void Question217ListsItsTopAnswerWithItsPoints()
     {
-        int seed = 0;
-        do
-            Play.Start("bonus", ++seed);
-        while ((int)Play.Field(Play.Script<bonus>(), "idSoalPilihan4") != 217);
+        Play.Drawn<bonus>("bonus", "idSoalPilihan4", 217);
         Assert.Equal("PARENTS AFFECTION", Top(4));
         Assert.Equal("42\n19", Play.Text("skor4PnlAkhir"));
     }

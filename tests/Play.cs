@@ -36,6 +36,17 @@ public static class Play
         return host;
     }
 
+    // Starts the scene on the first seed that draws the given question into the script's field.
+    public static Host Drawn<T>(string scene, string field, int soal) where T : MonoBehaviour
+    {
+        int seed = 0;
+        Host host;
+        do
+            host = Start(scene, ++seed);
+        while ((int)Field(Script<T>(), field) != soal);
+        return host;
+    }
+
     public static void Do(this Host host, params string[] commands)
     {
         foreach (string command in commands)

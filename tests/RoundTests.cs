@@ -33,15 +33,9 @@ public class RoundTests
         Assert.Empty(Engine.exceptions);
     }
 
-    // Starts the round on a seed that draws the given question.
     static Host Drawn(int babak, int soal)
     {
-        int[] first = { 201, 101, 1 }, end = { 256, 150, 7 };
-        int seed = 0;
-        do
-            UnityEngine.Random.InitState(++seed);
-        while (UnityEngine.Random.Range(first[babak - 1], end[babak - 1]) != soal);
-        return Play.Start("babak" + babak + "indonesia", seed);
+        return Play.Drawn<pertanyaan>("babak" + babak + "indonesia", "idPertanyaanku", soal);
     }
 
     [Fact]
