@@ -424,8 +424,7 @@ public class pertanyaan : MonoBehaviour {
             }
             else
             {
-                // The double assignment stores the same value as a single one.
-                skor = skor = PlayerPrefs.GetInt("skorPrefs");
+                skor = PlayerPrefs.GetInt("skorPrefs");
             }
         }else
         {
@@ -508,11 +507,10 @@ public class pertanyaan : MonoBehaviour {
         animatorAudienceSorak = GameObject.Find("audience_GO").GetComponent<Animator>();
         
         // melihat inputjawaban
-        InputField myInputJawaban = inputGameobject.GetComponent<InputField>();
         // onValueChange fires on every keystroke, not only on submit, so SubmitJawaban runs once
         // per character. It also runs when code sets ObjText.text, as the clear at the end of each
         // check does.
-        myInputJawaban.onValueChange.AddListener(SubmitJawaban);
+        ObjText.onValueChange.AddListener(SubmitJawaban);
 
         //cek musuc toggle
         statusMusic = PlayerPrefs.GetInt("music");
@@ -540,7 +538,7 @@ public class pertanyaan : MonoBehaviour {
     void Update()
     {
         // This refreshes every frame so the round score follows changes from the answer check.
-        txtSkorBabak.text = skor.ToString().ToUpper();
+        txtSkorBabak.text = skor.ToString();
         Debug.Log("nilai ArrayList sudah dijawab akhir" + sudahdijawab[0]);
         // set skor tinggi
         if (skor > skorTinggi)
@@ -556,10 +554,7 @@ public class pertanyaan : MonoBehaviour {
             txtSkorTinggiLanjut.text = skorTinggi.ToString();
         }
         // The score is written every frame so that the next round's Start reads the latest value.
-        // Reading it straight back returns the same number, so skor is unchanged by the round
-        // trip.
         PlayerPrefs.SetInt("skorPrefs", skor);
-        skor = PlayerPrefs.GetInt("skorPrefs");
         Debug.Log("skorplaypref"+PlayerPrefs.GetInt("skorPrefs"));
         // This runs every frame, so the end-of-round panel always matches the current score before
         // it is shown. For example, 120 carried in plus 85 from this board gives 205, which shows
