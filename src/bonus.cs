@@ -115,11 +115,11 @@ public class bonus : MonoBehaviour{
 	public Text txtJawaban4;
 	public Text txtJawaban5;
 
-	private int strNilai1;
-	private int strNilai2;
-	private int strNilai3;
-	private int strNilai4;
-	private int strNilai5;
+	private int intNilai1;
+	private int intNilai2;
+	private int intNilai3;
+	private int intNilai4;
+	private int intNilai5;
 
 	public Text txtNilai1;
 	public Text txtNilai2;
@@ -292,8 +292,7 @@ public class bonus : MonoBehaviour{
 		// Every edit to the field is sent to submitJawabanSementara. The committed answer is
 		// whatever text that listener last received.
 		ObjText = inputGameobject.GetComponent<InputField> ();
-		InputField verifyInput = inputGameobject.GetComponent<InputField>();
-		verifyInput.onValueChanged.AddListener(submitJawabanSementara);
+		ObjText.onValueChanged.AddListener(submitJawabanSementara);
 
 		hostAnim = GameObject.Find ("petunjukHost").GetComponent<Animator> ();
 		hostAnim.SetTrigger ("bonusBuka_tr");
@@ -781,15 +780,15 @@ public class bonus : MonoBehaviour{
 						Debug.Log("skor jawaban 1 "+skorPilihan1[ada1]);
 						// The match position also indexes the score array. jawabanPilihan and
 						// skorPilihan must keep the same order for each question.
-						strNilai1 = skorPilihan1[ada1];
-						txtNilai1.text = strNilai1 + ""; 
+						intNilai1 = skorPilihan1[ada1];
+						txtNilai1.text = intNilai1 + ""; 
 						txtNilai1.color = Color.white;
 						txtJawaban1.color = Color.white;
 						// A match adds the same score to the round prize and to the balance. For
 						// example, a balance of 500 with matches of 63 and 22 gives a prize of 85
 						// and a balance of 585.
-						intHadiah = intHadiah + strNilai1;
-						saldoBank = saldoBank + strNilai1;
+						intHadiah = intHadiah + intNilai1;
+						saldoBank = saldoBank + intNilai1;
 						txtHadiahAtas.text = intHadiah+"";
 						txtHadiahPanel.text = intHadiah+"";
 						txtBankAtas.text = saldoBank+"";
@@ -808,8 +807,8 @@ public class bonus : MonoBehaviour{
 						// A miss shows the hint for this question and scores 0. The balance is
 						// left unchanged.
 						petunjukJawabanSalah1_GO.SetActive(true);
-						strNilai1 = 0;
-						txtNilai1.text = strNilai1 + "";
+						intNilai1 = 0;
+						txtNilai1.text = intNilai1 + "";
 						txtNilai1.color = Color.white;
 						txtJawaban1.color = Color.white;
 						intHadiah = intHadiah + 0;
@@ -827,12 +826,12 @@ public class bonus : MonoBehaviour{
 			case 2:
 				int ada2 = System.Array.IndexOf(jawabanPilihan2, strJawaban2.ToUpper());
 					if(ada2 != -1){
-						strNilai2 = skorPilihan2[ada2];
-						txtNilai2.text = strNilai2 + ""; 
+						intNilai2 = skorPilihan2[ada2];
+						txtNilai2.text = intNilai2 + ""; 
 						txtNilai2.color = Color.white;
 						txtJawaban2.color = Color.white;
-						intHadiah = intHadiah + strNilai2;
-						saldoBank = saldoBank + strNilai2;
+						intHadiah = intHadiah + intNilai2;
+						saldoBank = saldoBank + intNilai2;
 						txtHadiahAtas.text = intHadiah+"";
 						txtHadiahPanel.text = intHadiah+"";
 						txtBankAtas.text = saldoBank+"";
@@ -846,8 +845,8 @@ public class bonus : MonoBehaviour{
 						}
 					}else{
 						petunjukJawabanSalah2_GO.SetActive(true);
-						strNilai2 = 0;
-						txtNilai2.text = strNilai2 + "";
+						intNilai2 = 0;
+						txtNilai2.text = intNilai2 + "";
 						txtNilai2.color = Color.white;
 						txtJawaban2.color = Color.white;
 						intHadiah = intHadiah + 0;
@@ -865,12 +864,12 @@ public class bonus : MonoBehaviour{
 			case 3:
 				int ada3 = System.Array.IndexOf(jawabanPilihan3, strJawaban3.ToUpper());
 					if(ada3 != -1){
-						strNilai3 = skorPilihan3[ada3];
-						txtNilai3.text = strNilai3 + "";
+						intNilai3 = skorPilihan3[ada3];
+						txtNilai3.text = intNilai3 + "";
 						txtNilai3.color = Color.white;
 						txtJawaban3.color = Color.white;
-						intHadiah = intHadiah + strNilai3;
-						saldoBank = saldoBank + strNilai3;
+						intHadiah = intHadiah + intNilai3;
+						saldoBank = saldoBank + intNilai3;
 						txtHadiahAtas.text = intHadiah+"";
 						txtHadiahPanel.text = intHadiah+"";
 						txtBankAtas.text = saldoBank+"";
@@ -884,8 +883,8 @@ public class bonus : MonoBehaviour{
 						}
 					}else{
 						petunjukJawabanSalah3_GO.SetActive(true);
-						strNilai3 = 0;
-						txtNilai3.text = strNilai3 + "";
+						intNilai3 = 0;
+						txtNilai3.text = intNilai3 + "";
 						txtNilai3.color = Color.white;
 						txtJawaban3.color = Color.white;
 						intHadiah = intHadiah + 0;
@@ -903,12 +902,12 @@ public class bonus : MonoBehaviour{
 			case 4:
 				int ada4 = System.Array.IndexOf(jawabanPilihan4, strJawaban4.ToUpper());
 					if(ada4 != -1){
-						strNilai4 = skorPilihan4[ada4];
-						txtNilai4.text = strNilai4 + "";
+						intNilai4 = skorPilihan4[ada4];
+						txtNilai4.text = intNilai4 + "";
 						txtNilai4.color = Color.white;
 						txtJawaban4.color = Color.white;
-						intHadiah = intHadiah + strNilai4;
-						saldoBank = saldoBank + strNilai4;
+						intHadiah = intHadiah + intNilai4;
+						saldoBank = saldoBank + intNilai4;
 						txtHadiahAtas.text = intHadiah+"";
 						txtHadiahPanel.text = intHadiah+"";
 						txtBankAtas.text = saldoBank+"";
@@ -923,8 +922,8 @@ public class bonus : MonoBehaviour{
 						}
 					}else{
 						petunjukJawabanSalah4_GO.SetActive(true);
-						strNilai4 = 0;
-						txtNilai4.text = strNilai4 + "";
+						intNilai4 = 0;
+						txtNilai4.text = intNilai4 + "";
 						txtNilai4.color = Color.white;
 						txtJawaban4.color = Color.white;
 						intHadiah = intHadiah + 0;
@@ -942,12 +941,12 @@ public class bonus : MonoBehaviour{
 			case 5:
 				int ada5 = System.Array.IndexOf(jawabanPilihan5, strJawaban5.ToUpper());
 					if(ada5 != -1){
-						strNilai5 = skorPilihan5[ada5];
-						txtNilai5.text = strNilai5 + "";
+						intNilai5 = skorPilihan5[ada5];
+						txtNilai5.text = intNilai5 + "";
 						txtNilai5.color = Color.white;
 						txtJawaban5.color = Color.white;
-						intHadiah = intHadiah + strNilai5;
-						saldoBank = saldoBank + strNilai5;
+						intHadiah = intHadiah + intNilai5;
+						saldoBank = saldoBank + intNilai5;
 						txtHadiahAtas.text = intHadiah+"";
 						txtHadiahPanel.text = intHadiah+"";
 						txtBankAtas.text = saldoBank+"";
@@ -961,8 +960,8 @@ public class bonus : MonoBehaviour{
 						}
 					}else{
 						petunjukJawabanSalah5_GO.SetActive(true);
-						strNilai5 = 0;
-						txtNilai5.text = strNilai5 + "";
+						intNilai5 = 0;
+						txtNilai5.text = intNilai5 + "";
 						txtNilai5.color = Color.white;
 						txtJawaban5.color = Color.white;
 						intHadiah = intHadiah + 0;
@@ -1132,24 +1131,24 @@ public class bonus : MonoBehaviour{
 		soal1PnlAkhir.text = soalPilihan1;
 		// The report lists the top two survey answers with their counts. For id 1 it reads "1.
 		// MEN", "2.CLOTHES" beside "68" and "13".
-		jawab1PnlAkhir.text = "1. "+ jawabanPilihan1[0] + "\n2."+ jawabanPilihan1[1] +string.Empty;
-		skor1PnlAkhir.text =string.Empty+  skorPilihan1[0].ToString() +"\n"+ skorPilihan1[1].ToString()+string.Empty;
+		jawab1PnlAkhir.text = "1. "+ jawabanPilihan1[0] + "\n2."+ jawabanPilihan1[1];
+		skor1PnlAkhir.text = skorPilihan1[0].ToString() +"\n"+ skorPilihan1[1].ToString();
 
 		soal2PnlAkhir.text = soalPilihan2;
-		jawab2PnlAkhir.text = "1. "+ jawabanPilihan2[0] + "\n2."+ jawabanPilihan2[1] +string.Empty;
-		skor2PnlAkhir.text =string.Empty+  skorPilihan2[0].ToString() +"\n"+ skorPilihan2[1].ToString()+string.Empty;
+		jawab2PnlAkhir.text = "1. "+ jawabanPilihan2[0] + "\n2."+ jawabanPilihan2[1];
+		skor2PnlAkhir.text = skorPilihan2[0].ToString() +"\n"+ skorPilihan2[1].ToString();
 
 		soal3PnlAkhir.text = soalPilihan3;
-		jawab3PnlAkhir.text = "1. "+ jawabanPilihan3[0] + "\n2."+ jawabanPilihan3[1] +string.Empty;
-		skor3PnlAkhir.text =string.Empty+  skorPilihan3[0].ToString() +"\n"+ skorPilihan3[1].ToString()+string.Empty;
+		jawab3PnlAkhir.text = "1. "+ jawabanPilihan3[0] + "\n2."+ jawabanPilihan3[1];
+		skor3PnlAkhir.text = skorPilihan3[0].ToString() +"\n"+ skorPilihan3[1].ToString();
 
 		soal4PnlAkhir.text = soalPilihan4;
-		jawab4PnlAkhir.text = "1. "+ jawabanPilihan4[0] + "\n2."+ jawabanPilihan4[1] +string.Empty;
-		skor4PnlAkhir.text =string.Empty+  skorPilihan4[0].ToString() +"\n"+ skorPilihan4[1].ToString()+string.Empty;
+		jawab4PnlAkhir.text = "1. "+ jawabanPilihan4[0] + "\n2."+ jawabanPilihan4[1];
+		skor4PnlAkhir.text = skorPilihan4[0].ToString() +"\n"+ skorPilihan4[1].ToString();
 
 		soal5PnlAkhir.text = soalPilihan5;
-		jawab5PnlAkhir.text = "1. "+ jawabanPilihan5[0] + "\n2."+ jawabanPilihan5[1] +string.Empty;
-		skor5PnlAkhir.text =string.Empty+  skorPilihan5[0].ToString() +"\n"+ skorPilihan5[1].ToString()+string.Empty;
+		jawab5PnlAkhir.text = "1. "+ jawabanPilihan5[0] + "\n2."+ jawabanPilihan5[1];
+		skor5PnlAkhir.text = skorPilihan5[0].ToString() +"\n"+ skorPilihan5[1].ToString();
 	}
 
 	private void inisiasiBantuan(){
