@@ -64,7 +64,7 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 		{
 		// This is re-read every frame so the label always follows the stored best score.
 		skorPref = PlayerPrefs.GetInt ("skorTinggiPrefs");
-		txtSkor.text = ""+skorPref.ToString();
+		txtSkor.text = skorPref.ToString();
 		Debug.Log ("nilai "+ skorPref);
 
 		}
@@ -126,11 +126,7 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 		Debug.Log ("nilai "+skorPref);
 		userName = ""+userNamePref;
 		// SaveUserScore takes a double, so for example 250 becomes 250.0.
-		double score = double.Parse(skorPref.ToString());
-		ScoreBoardService scoreBoardService = null;
-		
-		Constants cons = new Constants ();
-		
+		double score = skorPref;
 		scoreBoardService = App42API.BuildScoreBoardService ();
 		
 		// If no name was entered since the last save, the correction panel shows for two seconds
@@ -157,11 +153,7 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 		Debug.Log ("nama "+ userNamePref);
 		userName = ""+userNamePref;
 		// The champion save sends a fixed 1000000000 instead of the stored score.
-		double score = double.Parse("1000000000");
-		ScoreBoardService scoreBoardService = null;
-		
-		Constants cons = new Constants ();
-		
+		double score = 1000000000;
 		scoreBoardService = App42API.BuildScoreBoardService ();
 		
 		if (statusNama == 0) {
@@ -261,7 +253,7 @@ public class UnitySaveScore : MonoBehaviour,App42CallBack
 			else
 			{
 				
-				errorLable = "Exception Occurred :" + (App42Exception)e;
+				errorLable = "Exception Occurred :" + e;
 			}
 			// A failed save opens the failure panel, as an offline reply does.
 			panelSkorgGagalSimpan.SetActive(true);

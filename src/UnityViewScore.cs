@@ -155,7 +155,7 @@ public class UnityViewScore : MonoBehaviour,App42CallBack
 			else
 			{
 				
-				errorLable = "Exception Occurred :" + (App42Exception)e;
+				errorLable = "Exception Occurred :" + e;
 			}
 			Debug.Log ("Message : " + e);
 		}
