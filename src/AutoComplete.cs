@@ -39,8 +39,8 @@ public class AutoComplete : MonoBehaviour {
     {
         // GameObject.Find only sees active objects and returns null when nothing matches. If
         // "GameSoal" is missing or inactive at this point, the GetComponent call below throws.
-        GameObject backgroundDetail = GameObject.Find("GameSoal");
-        pertanyaanScript = backgroundDetail.GetComponent<pertanyaan>();
+        GameObject gameSoal = GameObject.Find("GameSoal");
+        pertanyaanScript = gameSoal.GetComponent<pertanyaan>();
         idPertanyaanWords = pertanyaanScript.idBabak;
 
         // Cached for Update, which writes sizeDelta every frame.

@@ -34,8 +34,8 @@ public class BonusAuto : MonoBehaviour
     {
         // Start needs a GameObject named "GameSoal" with a pertanyaan component. If none exists,
         // Find returns null and the GetComponent call throws.
-        GameObject GameBonus = GameObject.Find("GameSoal");
-        pertanyaanScript = GameBonus.GetComponent<pertanyaan>();
+        GameObject gameSoal = GameObject.Find("GameSoal");
+        pertanyaanScript = gameSoal.GetComponent<pertanyaan>();
         idPertanyaanWords = 3;
         rectTransform = GetComponent<RectTransform>();
         

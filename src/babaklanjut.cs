@@ -14,7 +14,7 @@ public class babaklanjut : MonoBehaviour {
 	
 	int idBabakscript;
 
-	int idBabakBonuskscript;
+	int idBabakBonusscript;
 	
 	bonus bonusScript;
 	
@@ -32,9 +32,9 @@ public class babaklanjut : MonoBehaviour {
 		// are not seen.
 		idBabakscript = pertanyaanScript.idBabak;
 
-		idBabakBonuskscript = pertanyaanScript.idBabakBonus;
+		idBabakBonusscript = pertanyaanScript.idBabakBonus;
 
-		Debug.Log ("babak bonus id" + idBabakBonuskscript);
+		Debug.Log ("babak bonus id" + idBabakBonusscript);
 
 	}
 	
@@ -85,7 +85,7 @@ public class babaklanjut : MonoBehaviour {
 				}
 
 		// This is checked apart from idBabak, so a bonus id of 4 always returns to round 1.
-		if (idBabakBonuskscript == 4) {
+		if (idBabakBonusscript == 4) {
 			Application.LoadLevel("babak1indonesia");
 			PlayerPrefs.SetInt("ulangStatusPrefs", 0);
 			Debug.Log("ke babak 1");
